@@ -1,0 +1,63 @@
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace obtaLor.Tests
+{
+    public class ConvertFormTests
+    {
+        /// <summary>
+        /// Opens the main window, picks a converter, types the input and clicks Convert.
+        /// </summary>
+        internal static string ConvertInWindow(string converter, string input)
+        {
+            using (ConvertForm form = new ConvertForm())
+            {
+                form.Show();
+                form.comboBoxConverter.SelectedItem = converter;
+                form.checkBoxOnTheFly.Checked = false;
+                form.textBoxInput.Text = input;
+                form.buttonConvert.PerformClick();
+                return form.textBoxOutput.Text;
+            }
+        }
+
+        [Theory]
+        [InlineData("Unicode to Chanakya", "नमस्ते दुनिया", "Ù×SÌð ÎéçÙØæ")]
+        [InlineData("Chanakya to Unicode", "Ù×SÌð ÎéçÙØæ", "नमस्ते दुनिया")]
+        [InlineData("Unicode to Krutidev", "नमस्ते दुनिया", "ueLrs nqfu;k")]
+        [InlineData("Devanagari to IAST", "नमस्ते दुनिया", "Namaste duniyā")]
+        [InlineData("IAST to Devanagari", "Namaste duniyā", "नमस्ते दुनिया")]
+        [InlineData("Devanagari to ITRANS", "नमस्ते दुनिया", "namaste duniyaa ")]
+        [InlineData("ITRANS to Devanagari", "namaste duniyaa ", "नमस्ते दुनिया")]
+        [InlineData("Devanagari to Romanagari", "नमस्ते दुनिया", "Namaste duniya ")]
+        [InlineData("Romanagari to Devanagari", "Raam ka kaam", "राम का काम ")]
+        public void ConvertButtonRunsTheSelectedConverter(string converter, string input, string expected)
+        {
+            Assert.Equal(expected, ConvertInWindow(converter, input));
+        }
+
+        [Fact]
+        public void OnTheFlyConvertsEveryChangeOfTheInput()
+        {
+            using (ConvertForm form = new ConvertForm())
+            {
+                form.Show();
+                form.comboBoxConverter.SelectedItem = "Devanagari to IAST";
+                form.checkBoxOnTheFly.Checked = true;
+                form.textBoxInput.Text = "राम";
+                Assert.Equal("Rāma", form.textBoxOutput.Text);
+                form.checkBoxOnTheFly.Checked = false;
+                form.textBoxInput.Text = "काम";
+                Assert.Equal("Rāma", form.textBoxOutput.Text);
+            }
+        }
+
+        [Fact]
+        public void EmptyInputGivesEmptyOutput()
+        {
+            Assert.Equal("", ConvertInWindow("Unicode to Chanakya", ""));
+        }
+    }
+}
