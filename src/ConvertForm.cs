@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using obtaLor.Converters;
+using obtaLor.Settings;
 
 namespace obtaLor
 {
@@ -91,6 +92,52 @@ namespace obtaLor
             {
                 ConvertText();
             }
+        }
+
+        // Each settings dialog writes its choices on closing. DefaultSettingsForm and
+        // Unicode2Chanakya_SettingsForm save them themselves; the other four are saved here, once
+        // their dialog has set all of their values.
+        private void defaultSettingsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // The dialog does not set xmlFileURL; setting it here keeps Mono's Save from writing
+            // it as an empty value while it still holds its default.
+            Properties.Settings.Default.xmlFileURL = Properties.Settings.Default.xmlFileURL;
+            using (DefaultSettingsForm form = new DefaultSettingsForm())
+                form.ShowDialog(this);
+        }
+
+        private void unicodeToChanakyaToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (Unicode2Chanakya_SettingsForm form = new Unicode2Chanakya_SettingsForm())
+                form.ShowDialog(this);
+        }
+
+        private void unicodeToKrutidevToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (Unicode2Krutidev_SettingsForm form = new Unicode2Krutidev_SettingsForm())
+                form.ShowDialog(this);
+            Properties.Un2KdSettings.Default.Save();
+        }
+
+        private void devanagariToITRANSToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (Devanagari2ITRANS_SettingsForm form = new Devanagari2ITRANS_SettingsForm())
+                form.ShowDialog(this);
+            Properties.DV2ITRANS_Settings.Default.Save();
+        }
+
+        private void devanagariToRomanagariToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (Devanagari2Romanagari_SettingsForm form = new Devanagari2Romanagari_SettingsForm())
+                form.ShowDialog(this);
+            Properties.DV2RN_Settings.Default.Save();
+        }
+
+        private void romanagariToDevanagariToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (Romanagari2Devanagari_SettingsForm form = new Romanagari2Devanagari_SettingsForm())
+                form.ShowDialog(this);
+            Properties.RN2DV_Settings.Default.Save();
         }
     }
 }
