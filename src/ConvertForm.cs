@@ -52,6 +52,10 @@ namespace obtaLor
                     using (Unicode_To_Krutidev converter = new Unicode_To_Krutidev())
                         converter.UnicodeToKrutidev(ref TextString, DigitsFormat);
                     break;
+                case "Krutidev to Unicode":
+                    using (Krutidev_To_Unicode converter = new Krutidev_To_Unicode())
+                        converter.KrutidevToUnicode(ref TextString, DigitsFormat);
+                    break;
                 case "Devanagari to IAST":
                     using (Devanagari_To_IAST converter = new Devanagari_To_IAST())
                         converter.DV_2_IAST(ref TextString);
