@@ -143,5 +143,10 @@ namespace obtaLor
                 form.ShowDialog(this);
             Properties.RN2DV_Settings.Default.Save();
         }
+
+        private void checkForUpdatesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new CheckUpdate().CheckUpdateFunction(false);
+        }
     }
 }
