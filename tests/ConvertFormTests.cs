@@ -39,6 +39,12 @@ namespace obtaLor.Tests
         }
 
         [Fact]
+        public void DevanagariToRomanagariJoinsEveryNuktaPair()
+        {
+            Assert.Equal("Raam ", ConvertInWindow("Devanagari to Romanagari", "र\u093Cाम"));
+        }
+
+        [Fact]
         public void OnTheFlyConvertsEveryChangeOfTheInput()
         {
             using (ConvertForm form = new ConvertForm())

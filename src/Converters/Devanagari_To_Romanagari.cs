@@ -18,10 +18,10 @@ namespace obtaLor.Converters
                 TextString += " ";
 
                 //replace Nukta combo chars create single char Nukta Chars for easier handling
-                for (int j = 0; (j < TwoByteNuktaChars.Length); j += 2)
+                for (int j = 0; (j < TwoByteNuktaChars.Length); j++)
                 {
-                    // Both arrays are read at the same even index j, so the two tables must stay
-                    // aligned pair by pair.
+                    // Both arrays are read at the same index j, so the two tables must stay
+                    // aligned.
                     TextString = TextString.Replace(TwoByteNuktaChars[j], OneByteNuktaChars[j]);
                 }
 
