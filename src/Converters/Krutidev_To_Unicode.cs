@@ -64,11 +64,11 @@ namespace obtaLor.Converters
 				// The reph stands after its syllable: move it before the syllable as र्
 				if(Regex.IsMatch(TextString, "Z"))
 				{
-					TextString = Regex.Replace(TextString, @"([अआइईउऊऋॠऌॡएऍऎऐओऑऒऔकखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ])([ािीुूृॄॢॣेॅॆैोॉॊौंँ]*)(Z)", @"$3$1$2");
+					TextString = Regex.Replace(TextString, @"([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ])([ािीुूृॄॢॣेॅॆैोॉॊौंँ]*)(Z)", @"$3$1$2");
 
 					while(Regex.IsMatch(TextString, "([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ])(्)(Z)"))
 					{
-						TextString = Regex.Replace(TextString, @"([अआइईउऊऋॠऌॡएऍऎऐओऑऒऔकखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ])(्)(Z)", @"$3$1$2");
+						TextString = Regex.Replace(TextString, @"([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ])(्)(Z)", @"$3$1$2");
 					}
 					TextString = TextString.Replace("Z", "र्");
 				}
