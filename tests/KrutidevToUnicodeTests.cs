@@ -10,6 +10,7 @@ namespace obtaLor.Tests
         [InlineData("/keZ", "धर्म")]
         [InlineData("fo|kFkÊ", "विद्यार्थी")]
         [InlineData("'kÉenk", "शर्मिंदा")]
+        [InlineData("?kj] ?kksM+k] vkSjr] vks>y] Hkwxksy] HkkbZpkjk] [ksy] [kks;k", "घर, घोड़ा, औरत, ओझल, भूगोल, भाईचारा, खेल, खोया")]
         public void ConvertsInTheMainWindow(string input, string expected)
         {
             Assert.Equal(expected, ConvertFormTests.ConvertInWindow("Krutidev to Unicode", input));
