@@ -45,6 +45,14 @@ namespace obtaLor.Tests
         }
 
         [Fact]
+        public void ITRANSToDevanagariReadsVocalicRAfterEveryConsonantAndAlone()
+        {
+            Assert.Equal("हृदय सृष्टि वृक्ष ऋषि ऋषि कृपा", ConvertInWindow("ITRANS to Devanagari", "hRRidaya sRRiShTi vRRikSha RRiShi R^iShi kRRipA"));
+            string itrans = ConvertInWindow("Devanagari to ITRANS", "हृदय सृष्टि वृक्ष ऋषि");
+            Assert.Equal("हृदय सृष्टि वृक्ष ऋषि", ConvertInWindow("ITRANS to Devanagari", itrans));
+        }
+
+        [Fact]
         public void OnTheFlyConvertsEveryChangeOfTheInput()
         {
             using (ConvertForm form = new ConvertForm())

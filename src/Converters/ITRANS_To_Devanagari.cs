@@ -28,8 +28,8 @@ namespace obtaLor.Converters
 					"g", "ग", "G", "ग़", "~N", "ङ", "ch", "च", "Ch", "छ", "jh", "झ", "j", "ज", "J", "ज़", "z", "ज़", 
 					"~n", "ञ", "Th", "ठ", "T", "ट", ".Dh", "ढ़", "Dh", "ढ", ".D", "ड़", "D", "ड", "N", "ण", "ld", 
 					"ळ", "th", "थ", "t", "त", "dh", "ध", "d", "द", "n", "न", "ph", "फ", "f", "फ़", "p", "प", "bh", 
-					"भ", "b", "ब", "m", "म", "y", "य", "Y", "य़", "r", "र", "R", "ऱ", "L", "ळ", "l", "ल", 
-					"v", "व", "w", "व", "sh", "श", "Sh", "ष", "s", "स", "h", "ह"
+					"भ", "b", "ब", "m", "म", "y", "य", "Y", "य़", "r", "र", "l", "ल", 
+					"v", "व", "w", "व", "sh", "श", "Sh", "ष", "s", "स", "h", "ह", "R", "ऱ", "L", "ळ"
 				};
 
 			string[] Nukta =
@@ -50,6 +50,14 @@ namespace obtaLor.Converters
 				for (int i = 0; i < Nukta.Length - 1; i += 2)
 				{
 					TextString = TextString.Replace(Nukta[i], Nukta[i + 1]);
+				}
+
+				for (int i = 0; i < Vowels.Length - 1; i += 2)
+				{
+					if (Vowels[i].StartsWith("R") || Vowels[i].StartsWith("L"))
+					{
+						TextString = System.Text.RegularExpressions.Regex.Replace(TextString, @"(^|[^A-Za-z])(" + System.Text.RegularExpressions.Regex.Escape(Vowels[i]) + ")", "$1" + Vowels[i + 1]);
+					}
 				}
 
 				for (int i = 0; i < Consonants.Length - 1; i += 2)
