@@ -52,6 +52,15 @@ namespace obtaLor.Tests
             Assert.Equal("हृदय सृष्टि वृक्ष ऋषि", ConvertInWindow("ITRANS to Devanagari", itrans));
         }
 
+        [Theory]
+        [InlineData("Unicode to Krutidev", "Krutidev to Unicode", "ज़िंदगी पढ़िए कि", "Çt+nxh if<+, fd")]
+        [InlineData("Unicode to Chanakya", "Chanakya to Unicode", "ड़ि ज़िंदगी कि", "çÇ¸U çÊæ¢Î»è ç·¤")]
+        public void ISignGoesBeforeALetterWithANuktaAndBack(string toLegacy, string toUnicode, string unicode, string legacy)
+        {
+            Assert.Equal(legacy, ConvertInWindow(toLegacy, unicode));
+            Assert.Equal(unicode, ConvertInWindow(toUnicode, legacy));
+        }
+
         [Fact]
         public void OnTheFlyConvertsEveryChangeOfTheInput()
         {

@@ -54,11 +54,11 @@ namespace obtaLor.Converters
 				TextString = TextString.Replace("Ñ", ":");
 				TextString = TextString.Replace("Z", "üं");
 				// Fix consonant ि + ् + letter
-				TextString = Regex.Replace(TextString, @"(ç)([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ])", @"$2$1");
+				TextString = Regex.Replace(TextString, @"(ç)([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ]़?)", @"$2$1");
 
 				while(Regex.IsMatch(TextString, "(ç)(्)"))
 				{
-					TextString = Regex.Replace(TextString, @"(ç)(्)([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ])", @"$2$3$1");
+					TextString = Regex.Replace(TextString, @"(ç)(्)([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ]़?)", @"$2$3$1");
 				}
 				TextString = TextString.Replace("ç", "ि");
 				if(Regex.IsMatch(TextString, "ü"))

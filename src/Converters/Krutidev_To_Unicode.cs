@@ -53,10 +53,10 @@ namespace obtaLor.Converters
 				TextString = TextString.Replace("%", ":");
 
 				// The short-i sign stands before its consonant cluster: move it after the cluster
-				TextString = Regex.Replace(TextString, @"([fÇ])([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ])", @"$2$1");
+				TextString = Regex.Replace(TextString, @"([fÇ])([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ]़?)", @"$2$1");
 				while(Regex.IsMatch(TextString, "([fÇ])(्)([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ])"))
 				{
-					TextString = Regex.Replace(TextString, @"([fÇ])(्)([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ])", @"$2$3$1");
+					TextString = Regex.Replace(TextString, @"([fÇ])(्)([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ]़?)", @"$2$3$1");
 				}
 				TextString = TextString.Replace("f", "ि");
 				TextString = TextString.Replace("Ç", "िं");

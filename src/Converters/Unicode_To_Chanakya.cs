@@ -333,7 +333,8 @@ namespace obtaLor.Converters
 
                 // Each entry of TwoByteNuktaChars is replaced by the OneByteNuktaChars entry at
                 // the same index. This must run first, because the mapping keys and the letter
-                // classes below are written with the single-character nukta letters.
+                // classes below write ऩ, ऱ and ऴ as single characters (the other nukta letters as
+                // letter plus nukta sign, which moves with its letter).
                 for (int index = 0; index < TwoByteNuktaChars.Length; index++)
                 {
                     TextString = TextString.Replace(TwoByteNuktaChars[index], OneByteNuktaChars[index]);
@@ -363,14 +364,14 @@ namespace obtaLor.Converters
                 // stays in the output as the glyph itself.
                 TextString = TextString.Replace("ि", "ç");
                 // This moves ç in front of the single consonant it followed, so "कि" becomes "çक".
-                TextString = Regex.Replace(TextString, "([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ])([ç])", "$2$1");
+                TextString = Regex.Replace(TextString, "([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ]़?)([ç])", "$2$1");
 
                 // Inside a conjunct, ç must sit before the whole cluster, so each pass moves it
                 // one half-consonant further left. "स्कि" goes to "स्çक" at the previous step, and
                 // this loop turns it into "çस्क".
                 while (Regex.IsMatch(TextString, "(्)(ç)"))
                 {
-                    TextString = Regex.Replace(TextString, "([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ])(्)(ç)", "$3$1$2");
+                    TextString = Regex.Replace(TextString, "([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ]़?)(्)(ç)", "$3$1$2");
                 }
 
                 // A र् followed by a zero-width joiner is the eyelash form. It is taken out before

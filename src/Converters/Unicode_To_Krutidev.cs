@@ -78,8 +78,8 @@ namespace obtaLor.Converters
                 // create learned nukta pairs as ONE-byte chars (and remove each two-byte nukta pairs)
                 for (j = 0; j < TwoByteNuktaChars.Length; j++)
                 {
-                    // Two-character nukta sequences are merged into single code points first,
-                    // because the table's nukta letters ("क़", "ज़" …) are written in that form.
+                    // Only ऩ, ऱ and ऴ are merged into single code points, as the table writes
+                    // them; it writes the other nukta letters ("क़", "ज़" …) as letter plus nukta sign.
                     TextString = TextString.Replace(TwoByteNuktaChars[j], OneByteNuktaChars[j]);
                 }
 
@@ -92,13 +92,13 @@ namespace obtaLor.Converters
                 // Kruti Dev stores the short i-sign before the consonant it is drawn on, so the
                 // marker is swapped in front of the letter. For example, "कि" becomes "कf" and
                 // then "fक".
-                TextString = System.Text.RegularExpressions.Regex.Replace(TextString, @"([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ])([fÇ])", "$2$1");
+                TextString = System.Text.RegularExpressions.Regex.Replace(TextString, @"([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ]़?)([fÇ])", "$2$1");
                 while (System.Text.RegularExpressions.Regex.IsMatch(TextString, @"(्)([fÇ])"))
                 {
                     // In a conjunct the marker has to pass every halant-joined consonant, one per
                     // pass, until no halant sits right before it. For example, "न्ति" becomes
                     // "न्तf", then "न्fत", then "fन्त".
-                    TextString = System.Text.RegularExpressions.Regex.Replace(TextString, @"([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ])(्)([fÇ])", "$3$1$2");
+                    TextString = System.Text.RegularExpressions.Regex.Replace(TextString, @"([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ]़?)(्)([fÇ])", "$3$1$2");
                 }
 
                 // Krutidev exceptions (BOTTOM-ONE)
