@@ -9,4 +9,9 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command
     $SUDO env DEBIAN_FRONTEND=noninteractive apt-get install -y mono-devel libmono-system-windows-forms4.0-cil xvfb xauth
 fi
 dotnet build tests
-xvfb-run -a mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/Debug/net48/obtaLor.Tests.dll
+# Mono's libgdiplus now and then aborts with a corrupted heap, and Mono's crash report then hangs:
+# the runner gets ten minutes, and a run that a signal or the time limit ended is run again once.
+run_tests() {
+    timeout 600 xvfb-run -a mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/Debug/net48/obtaLor.Tests.dll
+}
+run_tests || { status=$?; [ "$status" -ge 124 ] || exit "$status"; echo "the test run ended with status $status: running it again"; run_tests; }
