@@ -25,14 +25,17 @@ namespace obtaLor.Tests
 
         [Theory]
         [InlineData("Unicode to Chanakya", "नमस्ते दुनिया", "Ù×SÌð ÎéçÙØæ")]
+        [InlineData("Unicode to Chanakya", "का्कि", "·¤æ÷ç·¤")]
         [InlineData("Chanakya to Unicode", "Ù×SÌð ÎéçÙØæ", "नमस्ते दुनिया")]
+        [InlineData("Chanakya to Unicode", "ç€", "कि्")]
         [InlineData("Unicode to Krutidev", "नमस्ते दुनिया", "ueLrs nqfu;k")]
+        [InlineData("Unicode to Krutidev", "का्ि", "dk~f")]
         [InlineData("Devanagari to IAST", "नमस्ते दुनिया", "Namaste duniyā")]
         [InlineData("IAST to Devanagari", "Namaste duniyā", "नमस्ते दुनिया")]
         [InlineData("Devanagari to ITRANS", "नमस्ते दुनिया", "namaste duniyaa ")]
         [InlineData("ITRANS to Devanagari", "namaste duniyaa ", "नमस्ते दुनिया")]
         [InlineData("Devanagari to Romanagari", "नमस्ते दुनिया", "Namaste duniya ")]
-        [InlineData("Romanagari to Devanagari", "Raam ka kaam", "राम का काम ")]
+        [InlineData("Romanagari to Devanagari", "Raam ka kaam", "राम का काम")]
         public void ConvertButtonRunsTheSelectedConverter(string converter, string input, string expected)
         {
             Assert.Equal(expected, ConvertInWindow(converter, input));
@@ -48,6 +51,7 @@ namespace obtaLor.Tests
         public void ITRANSToDevanagariReadsVocalicRAfterEveryConsonantAndAlone()
         {
             Assert.Equal("हृदय सृष्टि वृक्ष ऋषि ऋषि कृपा", ConvertInWindow("ITRANS to Devanagari", "hRRidaya sRRiShTi vRRikSha RRiShi R^iShi kRRipA"));
+            Assert.Equal("सप्तऋषि सप्तऋषि", ConvertInWindow("ITRANS to Devanagari", "saptaRRiShi saptaR^iShi"));
             string itrans = ConvertInWindow("Devanagari to ITRANS", "हृदय सृष्टि वृक्ष ऋषि");
             Assert.Equal("हृदय सृष्टि वृक्ष ऋषि", ConvertInWindow("ITRANS to Devanagari", itrans));
         }

@@ -124,12 +124,12 @@ namespace obtaLor.Tests
         [Fact]
         public void RomanagariToDevanagariConsonantChoiceIsKept()
         {
-            Assert.Equal("ठिक ", ConvertFormTests.ConvertInWindow("Romanagari to Devanagari", "thik"));
+            Assert.Equal("ठिक", ConvertFormTests.ConvertInWindow("Romanagari to Devanagari", "thik"));
             try
             {
                 ChooseInDialog(f => f.romanagariToDevanagariToolStripMenuItem, "radioButtonTh2");
                 Properties.RN2DV_Settings.Default.Reload();
-                Assert.Equal("थिक ", ConvertFormTests.ConvertInWindow("Romanagari to Devanagari", "thik"));
+                Assert.Equal("थिक", ConvertFormTests.ConvertInWindow("Romanagari to Devanagari", "thik"));
             }
             finally
             {

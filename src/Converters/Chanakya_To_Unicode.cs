@@ -56,7 +56,7 @@ namespace obtaLor.Converters
 				// Fix consonant ि + ् + letter
 				TextString = Regex.Replace(TextString, @"(ç)([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ]़?)", @"$2$1");
 
-				while(Regex.IsMatch(TextString, "(ç)(्)"))
+				while(Regex.IsMatch(TextString, "(ç)(्)([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ]़?)"))
 				{
 					TextString = Regex.Replace(TextString, @"(ç)(्)([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ]़?)", @"$2$3$1");
 				}

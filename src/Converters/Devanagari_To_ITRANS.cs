@@ -127,7 +127,7 @@ namespace obtaLor.Converters
                     TextString = TextString.Replace("z", "J");
 
                 if (P.DV2ITRANS_Settings.Default.ConsonantChoiceLd == "ld")
-                    TextString = TextString.Replace("L", "ld");
+                    TextString = Regex.Replace(TextString, @"L[L^][iI]|L", m => m.Length == 1 ? "ld" : m.Value);
 
                 if (P.DV2ITRANS_Settings.Default.ConsonantChoiceKsh == "x")
                     TextString = TextString.Replace("kSh", "x");

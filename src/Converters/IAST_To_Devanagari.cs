@@ -49,6 +49,8 @@ namespace obtaLor.Converters
 
                 for (int i = 0; i < OtherChars.Length - 1; i += 2)
                     TextString = TextString.Replace(OtherChars[i], OtherChars[i + 1]);
+                // A period between two digits is a decimal point, not a danda.
+                TextString = System.Text.RegularExpressions.Regex.Replace(TextString, @"(?<=\d)।(?=\d)", ".");
 
                 // Any value other than "Devanagari" leaves the digits as they are.
                 if (DigitsFormat == "Devanagari")

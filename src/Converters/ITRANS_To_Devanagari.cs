@@ -56,7 +56,7 @@ namespace obtaLor.Converters
 				{
 					if (Vowels[i].StartsWith("R") || Vowels[i].StartsWith("L"))
 					{
-						TextString = System.Text.RegularExpressions.Regex.Replace(TextString, @"(^|[^A-Za-z])(" + System.Text.RegularExpressions.Regex.Escape(Vowels[i]) + ")", "$1" + Vowels[i + 1]);
+						TextString = System.Text.RegularExpressions.Regex.Replace(TextString, @"(^|[^A-Za-z]|[aeiouAIU])(" + System.Text.RegularExpressions.Regex.Escape(Vowels[i]) + ")", "$1" + Vowels[i + 1]);
 					}
 				}
 

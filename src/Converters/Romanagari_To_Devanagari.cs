@@ -132,6 +132,7 @@ namespace obtaLor.Converters
 						TextString = TextString.Replace(UnicodeInternationalDigits[i], UnicodeDevanagariDigits[i]);
 					}
 				}
+				TextString = TextString.Remove(TextString.Length - 1); // the space added at the start
 			}
 		}
 	}

@@ -369,7 +369,7 @@ namespace obtaLor.Converters
                 // Inside a conjunct, ç must sit before the whole cluster, so each pass moves it
                 // one half-consonant further left. "स्कि" goes to "स्çक" at the previous step, and
                 // this loop turns it into "çस्क".
-                while (Regex.IsMatch(TextString, "(्)(ç)"))
+                while (Regex.IsMatch(TextString, "([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ]़?)(्)(ç)"))
                 {
                     TextString = Regex.Replace(TextString, "([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ]़?)(्)(ç)", "$3$1$2");
                 }

@@ -93,11 +93,11 @@ namespace obtaLor.Converters
                 // marker is swapped in front of the letter. For example, "कि" becomes "कf" and
                 // then "fक".
                 TextString = System.Text.RegularExpressions.Regex.Replace(TextString, @"([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ]़?)([fÇ])", "$2$1");
-                while (System.Text.RegularExpressions.Regex.IsMatch(TextString, @"(्)([fÇ])"))
+                while (System.Text.RegularExpressions.Regex.IsMatch(TextString, @"([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ]़?)(्)([fÇ])"))
                 {
                     // In a conjunct the marker has to pass every halant-joined consonant, one per
-                    // pass, until no halant sits right before it. For example, "न्ति" becomes
-                    // "न्तf", then "न्fत", then "fन्त".
+                    // pass, until no halant-joined consonant sits right before it. For example,
+                    // "न्ति" becomes "न्तf", then "न्fत", then "fन्त".
                     TextString = System.Text.RegularExpressions.Regex.Replace(TextString, @"([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴ]़?)(्)([fÇ])", "$3$1$2");
                 }
 
