@@ -8,7 +8,7 @@ namespace obtaLor.Converters
 	{
 		public void ChanakyaToUnicode(ref string TextString, string DigitsFormat)
 		{
-			string[] CommonString = {"ú", "ॐ", "H", "ङ्क्त", "¨", "ङ्क्ष", "µ", "द्ब्र", "¦", "ष्ट्व", "\u009D", "स्त्र", ":", "र्\u200D", "¾K", "ङ्य", "ÀK", "छ्य",
+			string[] ChanakyaChars = {"ú", "ॐ", "H", "ङ्क्त", "¨", "ङ्क्ष", "µ", "द्ब्र", "¦", "ष्ट्व", "\u009D", "स्त्र", ":", "र्\u200D", "¾K", "ङ्य", "ÀK", "छ्य",
 			                         "ÅK", "ट्य", "ÆK", "ठ्य", "ÇK", "ड्य", "ÉK", "ढ्य", "·A¤", "क्न", "¯", "ख्न", "»A", "ग्न", "ƒæA", "घ्न", "%", "त्न",
 			                         "ÍA", "थ्न", "ÎA", "द्न", "ÏA", "ध्न", "óæ", "न्न", "ó", "न्न्", "ÂA", "प्न", "ÕA", "ब्न", "ÖA", "भ्न", "×A", "म्न",
 			                         "ßA", "व्न", "oA", "श्न", "F", "स्न", "S‹", "स्न्", "qU", "ह्न", "R¤", "क्र", "º", "ख्र", "»ý", "ग्र", "ƒæý", "घ्र",
@@ -37,7 +37,7 @@ namespace obtaLor.Converters
 			string[] DevanagariDigits = {"0", "1", "2", "3", "4", "5", "6", "7", "8", "9"};
 			string[] InternationalDigits = {"\u007F", "v", "w", "x", "y", "z", "{", "|", "}", "~"};
 
-			int CommonStringsCount = CommonString.Length;
+			int ChanakyaCharsCount = ChanakyaChars.Length;
 
 			if(TextString != "")
 			{
@@ -45,9 +45,9 @@ namespace obtaLor.Converters
 				TextString = Regex.Replace(TextString, @"([¢´¡])([¤U])", @"$2$1");
 				TextString = Regex.Replace(TextString, @"([éêðñëýþ÷])([¤U])", @"$2$1");
 
-				for (int i = 0; i < (CommonStringsCount - 1); i = i + 2)
+				for (int i = 0; i < (ChanakyaCharsCount - 1); i = i + 2)
 				{
-					TextString = TextString.Replace(CommonString[i], CommonString[i + 1]); // Convert Chanakya2Unicode
+					TextString = TextString.Replace(ChanakyaChars[i], ChanakyaChars[i + 1]); // Convert Chanakya2Unicode
 				}
 
 				TextString = Regex.Replace(TextString, @"([कखगघङचछजझञटठडढणतथदधनपफबभमयरलळवशषसहक़ख़ग़ज़ड़ढ़ऩफ़य़ऱऴािीुूृॄॢॣेॅॆैोॉॊौंँ़])(Ñ)", @"$1ः");
@@ -72,8 +72,7 @@ namespace obtaLor.Converters
 					TextString = TextString.Replace("ü", "र्");
 				}
 
-				int OneByteNuktaCharsCount = TwoByteNuktaChars.Length;
-				for (int i = 0; i < OneByteNuktaCharsCount; i++)
+				for (int i = 0; i < TwoByteNuktaChars.Length; i++)
 				{
 					TextString = TextString.Replace(TwoByteNuktaChars[i], OneByteNuktaChars[i]);
 				}

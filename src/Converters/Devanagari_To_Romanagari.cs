@@ -9,7 +9,7 @@ namespace obtaLor.Converters
         //convert Devanagari to romanagari
         public void DV_2_Romanagari(ref string TextString)
         {
-            string[] FifteenCharSets, EightCharSets, ThreeCharSets, TwoCharSets;
+            string[] VowelChars, MatraChars, OtherChars, ConsonantChars;
 
             if (TextString != "")
             {
@@ -35,11 +35,11 @@ namespace obtaLor.Converters
                 // turns into "m"; for example "कंप" becomes "कम्प" and then "kamp…".
                 TextString = Regex.Replace(TextString, "([ं])([पफबभम])", "म्$2");
 
-                //Fifteen Char Sets
-                FifteenCharSets = new string[36] { "अ", "a", "आ", "aa", "इ", "i", "ई", "ee", "उ", "u", "ऊ", "oo", "ऋ", "ri", "ॠ", "rri", "ऌ", "lri", "ॡ", "llri", "ए", "e", "ऍ", "a", "ऎ", "e", "ऐ", "ai", "ओ", "o", "ऑ", "o", "ऒ", "o", "औ", "au" };
-                EightCharSets = new string[34] { "ा", "aa", "ि", "i", "ी", "ee", "ु", "u", "ू", "oo", "ृ", "ri", "ॄ", "rri", "ॢ", "lri", "ॣ", "llri", "े", "e", "ॅ", "a", "ॆ", "e", "ै", "ai", "ो", "o", "ॉ", "o", "ॊ", "o", "ौ", "au" };
-                TwoCharSets = new string[90] { "क", "k", "क़", "q", "ख", "kh", "ख़", "kh", "ग", "g", "ग़", "g", "घ", "gh", "ङ", "n", "च", "ch", "छ", "chh", "ज", "j", "ज़", "z", "झ", "jh", "ञ", "n", "ट", "t", "ठ", "th", "ड", "d", "ड़", "d", "ढ", "dh", "ढ़", "dh", "ण", "n", "त", "t", "थ", "th", "द", "d", "ध", "dh", "न", "n", "ऩ", "n", "प", "p", "फ", "ph", "फ़", "f", "ब", "b", "भ", "bh", "म", "m", "य", "y", "य़", "y", "र", "r", "ऱ", "r", "ल", "l", "ळ", "l", "ऴ", "l", "व", "v", "श", "sh", "ष", "sh", "स", "s", "ह", "h" };
-                ThreeCharSets = new string[14] { "ं", "n", "ँ", "n", "ः", "h", "ऽ", "a", "॰", ".", "।", ".", "॥", "." };
+                //Vowels, vowel signs, consonants and other signs, each before its romanization
+                VowelChars = new string[36] { "अ", "a", "आ", "aa", "इ", "i", "ई", "ee", "उ", "u", "ऊ", "oo", "ऋ", "ri", "ॠ", "rri", "ऌ", "lri", "ॡ", "llri", "ए", "e", "ऍ", "a", "ऎ", "e", "ऐ", "ai", "ओ", "o", "ऑ", "o", "ऒ", "o", "औ", "au" };
+                MatraChars = new string[34] { "ा", "aa", "ि", "i", "ी", "ee", "ु", "u", "ू", "oo", "ृ", "ri", "ॄ", "rri", "ॢ", "lri", "ॣ", "llri", "े", "e", "ॅ", "a", "ॆ", "e", "ै", "ai", "ो", "o", "ॉ", "o", "ॊ", "o", "ौ", "au" };
+                ConsonantChars = new string[90] { "क", "k", "क़", "q", "ख", "kh", "ख़", "kh", "ग", "g", "ग़", "g", "घ", "gh", "ङ", "n", "च", "ch", "छ", "chh", "ज", "j", "ज़", "z", "झ", "jh", "ञ", "n", "ट", "t", "ठ", "th", "ड", "d", "ड़", "d", "ढ", "dh", "ढ़", "dh", "ण", "n", "त", "t", "थ", "th", "द", "d", "ध", "dh", "न", "n", "ऩ", "n", "प", "p", "फ", "ph", "फ़", "f", "ब", "b", "भ", "bh", "म", "m", "य", "y", "य़", "y", "र", "r", "ऱ", "r", "ल", "l", "ळ", "l", "ऴ", "l", "व", "v", "श", "sh", "ष", "sh", "स", "s", "ह", "h" };
+                OtherChars = new string[14] { "ं", "n", "ँ", "n", "ः", "h", "ऽ", "a", "॰", ".", "।", ".", "॥", "." };
 
                 int i;
 
@@ -48,34 +48,34 @@ namespace obtaLor.Converters
                     // Index 13 holds the replacement for ऋ in the vowel table and index 11 the one
                     // for its sign; reordering either table breaks these fixed indices, as it does
                     // those below.
-                    FifteenCharSets[13] = "ru";
-                    EightCharSets[11] = "ru";
+                    VowelChars[13] = "ru";
+                    MatraChars[11] = "ru";
                 }
 
                 if (Properties.DV2RN_Settings.Default.VowelChoiceRiD == "rru")
                 {//replace ॠ with rru
-                    FifteenCharSets[15] = "rru";
-                    EightCharSets[13] = "rru";
+                    VowelChars[15] = "rru";
+                    MatraChars[13] = "rru";
                 }
 
                 if (Properties.DV2RN_Settings.Default.VowelChoiceLri == "lru")
                 {//replace ऌ with lru
-                    FifteenCharSets[17] = "lru";
-                    EightCharSets[15] = "lru";
+                    VowelChars[17] = "lru";
+                    MatraChars[15] = "lru";
                 }
 
                 if (Properties.DV2RN_Settings.Default.VowelChoiceLriD == "llru")
                 {//replace ॡ with llru
-                    FifteenCharSets[19] = "llru";
-                    EightCharSets[17] = "llru";
+                    VowelChars[19] = "llru";
+                    MatraChars[17] = "llru";
                 }
 
                 //replace Vowels!
-                for (i = 0; i < FifteenCharSets.Length - 1; i += 2)
+                for (i = 0; i < VowelChars.Length - 1; i += 2)
                 {
                     // Independent vowels are replaced before any consonant rule, so the
                     // consonant-plus-vowel-sign passes only see vowel signs.
-                    TextString = TextString.Replace(FifteenCharSets[i], FifteenCharSets[i + 1]);
+                    TextString = TextString.Replace(VowelChars[i], VowelChars[i + 1]);
                 }
 
                 //replace diffrent Consonants
@@ -85,17 +85,17 @@ namespace obtaLor.Converters
                         // The half form must go first, then ज्ञ with a vowel sign, then bare ज्ञ;
                         // otherwise ज and ञ would be romanized separately by the consonant passes.
                         TextString = TextString.Replace("ज्ञ्", "gy");
-                        for (i = 0; (i < EightCharSets.Length - 1); i += 2)
+                        for (i = 0; (i < MatraChars.Length - 1); i += 2)
                         {
-                            TextString = TextString.Replace("ज्ञ" + EightCharSets[i], "gy" + EightCharSets[i + 1]);
+                            TextString = TextString.Replace("ज्ञ" + MatraChars[i], "gy" + MatraChars[i + 1]);
                         }
                         TextString = TextString.Replace("ज्ञ", "gya");
                         break;
                     case "dny":
                         TextString = TextString.Replace("ज्ञ्", "dny");
-                        for (i = 0; (i < EightCharSets.Length - 1); i += 2)
+                        for (i = 0; (i < MatraChars.Length - 1); i += 2)
                         {
-                            TextString = TextString.Replace("ज्ञ" + EightCharSets[i], "dny" + EightCharSets[i + 1]);
+                            TextString = TextString.Replace("ज्ञ" + MatraChars[i], "dny" + MatraChars[i + 1]);
                         }
                         TextString = TextString.Replace("ज्ञ", "dnya");
                         break;
@@ -104,44 +104,44 @@ namespace obtaLor.Converters
                 }
 
                 //add 'a' to a final half consonant that is followed by a space
-                for (i = 0; (i < TwoCharSets.Length); i += 2)
+                for (i = 0; (i < ConsonantChars.Length); i += 2)
                 {
                     // This must run before the half-consonant pass. The leading virama is kept so
-                    // that the preceding consonant is still joined by line 108; for example "स्त "
+                    // that the preceding consonant is still joined by that pass; for example "स्त "
                     // becomes "स्ta " and then "sta ".
-                    TextString = TextString.Replace("्" + TwoCharSets[i] + " ", "्" + TwoCharSets[i + 1] + "a ");
+                    TextString = TextString.Replace("्" + ConsonantChars[i] + " ", "्" + ConsonantChars[i + 1] + "a ");
                 }
 
                 //handle half chars[consonants]
-                for (i = 0; (i < TwoCharSets.Length); i += 2)
+                for (i = 0; (i < ConsonantChars.Length); i += 2)
                 {
-                    TextString = TextString.Replace(TwoCharSets[i] + "्", TwoCharSets[i + 1]);
+                    TextString = TextString.Replace(ConsonantChars[i] + "्", ConsonantChars[i + 1]);
                 }
 
                 //replace normal consonants mapped for vowel strokes
-                for (i = 0; (i < TwoCharSets.Length - 1); i += 2)
+                for (i = 0; (i < ConsonantChars.Length - 1); i += 2)
                 {
-                    for (int j = 0; j < EightCharSets.Length - 1; j += 2)
+                    for (int j = 0; j < MatraChars.Length - 1; j += 2)
                     {
                         // Consonants with a vowel sign are resolved before the inherent-'a' pass,
                         // so "की" gives "kee" and not "kaee".
-                        TextString = TextString.Replace(TwoCharSets[i] + EightCharSets[j], TwoCharSets[i + 1] + EightCharSets[j + 1]);
+                        TextString = TextString.Replace(ConsonantChars[i] + MatraChars[j], ConsonantChars[i + 1] + MatraChars[j + 1]);
                     }
                 }
 
                 //handle consonants before [,\.।:\;\-‐—\s] symbols and add 'a' to the rest
-                for (i = 0; i < TwoCharSets.Length - 1; i += 2)
+                for (i = 0; i < ConsonantChars.Length - 1; i += 2)
                 {
                     // A consonant before punctuation or whitespace loses its inherent vowel, and
                     // every remaining consonant gets "a"; for example "कमल " becomes "kamal ".
-                    TextString = Regex.Replace(TextString, TwoCharSets[i] + "([,\\.।:\\;\\-‐—\\s])", TwoCharSets[i + 1] + "$1");
-                    TextString = TextString.Replace(TwoCharSets[i], TwoCharSets[i + 1] + "a");
+                    TextString = Regex.Replace(TextString, ConsonantChars[i] + "([,\\.।:\\;\\-‐—\\s])", ConsonantChars[i + 1] + "$1");
+                    TextString = TextString.Replace(ConsonantChars[i], ConsonantChars[i + 1] + "a");
                 }
 
-                //handle 3charsets (for namaskar and other multicharacters)
-                for (i = 0; (i < ThreeCharSets.Length - 1); i += 2)
+                //handle the other signs and punctuation
+                for (i = 0; (i < OtherChars.Length - 1); i += 2)
                 {
-                    TextString = TextString.Replace(ThreeCharSets[i], ThreeCharSets[i + 1]);
+                    TextString = TextString.Replace(OtherChars[i], OtherChars[i + 1]);
                 }
 
                 //replace vowels before [,\.।:\;\-‐—\s] with short vowel

@@ -32,7 +32,7 @@ namespace obtaLor.Converters
 					"v", "व", "w", "व", "sh", "श", "Sh", "ष", "s", "स", "h", "ह", "R", "ऱ", "L", "ळ"
 				};
 
-			string[] Nukta =
+			string[] OtherChars =
 				{
 
 					"M", "ं", ".m", "ं", ".n", "ं", ".N", "ँ", "H", "ः", ".h", "्", ".a", "ऽ"
@@ -47,9 +47,9 @@ namespace obtaLor.Converters
 				TextString = TextString.Replace("AUM", "ॐ");
 				TextString = TextString.Replace("OM", "ॐ");
 
-				for (int i = 0; i < Nukta.Length - 1; i += 2)
+				for (int i = 0; i < OtherChars.Length - 1; i += 2)
 				{
-					TextString = TextString.Replace(Nukta[i], Nukta[i + 1]);
+					TextString = TextString.Replace(OtherChars[i], OtherChars[i + 1]);
 				}
 
 				for (int i = 0; i < Vowels.Length - 1; i += 2)
