@@ -62,7 +62,7 @@ namespace obtaLor.Converters
                     {
                         // Pairs each consonant with every vowel sign before the bare-consonant
                         // pass, so "कि" becomes "ki" rather than "ka" plus a stray sign; moving
-                        // the loop at line 64 ahead of this one would break every such syllable.
+                        // that pass ahead of this one would break every such syllable.
                         TextString = TextString.Replace(Consonants[i] + VowelSigns[j], Consonants[i + 1] + VowelSigns[j + 1]);
                     }
                 }

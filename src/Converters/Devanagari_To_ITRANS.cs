@@ -1,5 +1,4 @@
 using System.Text.RegularExpressions;
-using P = obtaLor.Properties;
 
 namespace obtaLor.Converters
 {
@@ -37,7 +36,7 @@ namespace obtaLor.Converters
                 for (var i = 0; i < TwoByteNuktaChars.Length; i++)
                     TextString = TextString.Replace(TwoByteNuktaChars[i], OneByteNuktaChars[i]);
 
-                if (P.DV2ITRANS_Settings.Default.AnuswarChoice == "default")
+                if (Properties.DV2ITRANS_Settings.Default.AnuswarChoice == "default")
                 {
                     // In the default mode, an anusvara before प, फ, ब, भ or म becomes ".m" and
                     // every other anusvara becomes ".n"; this runs before the consonants are
@@ -51,7 +50,7 @@ namespace obtaLor.Converters
 
                 // ज्ञ is handled before the general consonant passes; otherwise it would be split
                 // into ज plus ञ and come out as "j~n" under every setting.
-                switch (P.DV2ITRANS_Settings.Default.ConsonantChoiceGy)
+                switch (Properties.DV2ITRANS_Settings.Default.ConsonantChoiceGy)
                 {
                     case "GY":
                         TextString = TextString.Replace("ज्ञ्", "GY");
@@ -99,42 +98,42 @@ namespace obtaLor.Converters
 
                 // The spelling choices run on the finished ASCII text, so "aa" may also match
                 // across two syllables, for example "a" followed by "a".
-                if (P.DV2ITRANS_Settings.Default.VowelChoiceA == "A")
+                if (Properties.DV2ITRANS_Settings.Default.VowelChoiceA == "A")
                     TextString = TextString.Replace("aa", "A");
 
-                if (P.DV2ITRANS_Settings.Default.VowelChoiceI == "I")
+                if (Properties.DV2ITRANS_Settings.Default.VowelChoiceI == "I")
                     TextString = TextString.Replace("ii", "I");
 
-                if (P.DV2ITRANS_Settings.Default.VowelChoiceU == "U")
+                if (Properties.DV2ITRANS_Settings.Default.VowelChoiceU == "U")
                     TextString = TextString.Replace("uu", "U");
 
-                if (P.DV2ITRANS_Settings.Default.VowelChoiceRi == "R^i")
+                if (Properties.DV2ITRANS_Settings.Default.VowelChoiceRi == "R^i")
                     TextString = TextString.Replace("RRi", "R^i");
 
-                if (P.DV2ITRANS_Settings.Default.VowelChoiceRiD == "R^I")
+                if (Properties.DV2ITRANS_Settings.Default.VowelChoiceRiD == "R^I")
                     TextString = TextString.Replace("RRI", "R^I");
 
-                if (P.DV2ITRANS_Settings.Default.VowelChoiceLri == "L^i")
+                if (Properties.DV2ITRANS_Settings.Default.VowelChoiceLri == "L^i")
                     TextString = TextString.Replace("LLi", "L^i");
 
-                if (P.DV2ITRANS_Settings.Default.VowelChoiceLriD == "L^I")
+                if (Properties.DV2ITRANS_Settings.Default.VowelChoiceLriD == "L^I")
                     TextString = TextString.Replace("LLI", "L^I");
 
-                if (P.DV2ITRANS_Settings.Default.ConsonantChoiceV == "w")
+                if (Properties.DV2ITRANS_Settings.Default.ConsonantChoiceV == "w")
                     TextString = TextString.Replace("v", "w");
 
-                if (P.DV2ITRANS_Settings.Default.ConsonantChoiceZ == "J")
+                if (Properties.DV2ITRANS_Settings.Default.ConsonantChoiceZ == "J")
                     TextString = TextString.Replace("z", "J");
 
-                if (P.DV2ITRANS_Settings.Default.ConsonantChoiceLd == "ld")
+                if (Properties.DV2ITRANS_Settings.Default.ConsonantChoiceLd == "ld")
                     TextString = Regex.Replace(TextString, @"L[L^][iI]|L", m => m.Length == 1 ? "ld" : m.Value);
 
-                if (P.DV2ITRANS_Settings.Default.ConsonantChoiceKsh == "x")
+                if (Properties.DV2ITRANS_Settings.Default.ConsonantChoiceKsh == "x")
                     TextString = TextString.Replace("kSh", "x");
 
                 // The ".n" case gives the same result as default mode without its ".m" rule,
                 // because any anusvara left over at this point is replaced here.
-                switch (P.DV2ITRANS_Settings.Default.AnuswarChoice)
+                switch (Properties.DV2ITRANS_Settings.Default.AnuswarChoice)
                 {
                     case ".n":
                         TextString = TextString.Replace("ं", ".n");
@@ -147,7 +146,7 @@ namespace obtaLor.Converters
                         break;
                 }
 
-                switch (P.DV2ITRANS_Settings.Default.OnkarChoice)
+                switch (Properties.DV2ITRANS_Settings.Default.OnkarChoice)
                 {
                     case "AsItIs":
                         break;

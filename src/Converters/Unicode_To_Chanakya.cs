@@ -600,9 +600,9 @@ namespace obtaLor.Converters
                         TextString = TextString.Replace(UnicodeDevanagariDigits[i], DevanagariDigits[i]);
                     }
                 }
-                // Passing null makes TrimEnd strip all trailing whitespace. This removes the
-                // padding space, and any trailing whitespace the input already had.
-                TextString = TextString.TrimEnd((char[])null);
+                // TrimEnd strips all trailing whitespace. This removes the padding space, and
+                // any trailing whitespace the input already had.
+                TextString = TextString.TrimEnd();
             }
         }
     }

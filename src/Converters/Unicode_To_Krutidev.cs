@@ -64,7 +64,7 @@ namespace obtaLor.Converters
             string[] KrutidevInternationalDigit = { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9" };
 
             // define limits
-            int i, j, k, l, m, n;
+            int j, k, l, m, n;
             // All table entries come in pairs: a Unicode sequence, then its Kruti Dev replacement.
             int KrutidevCharsMax = KrutidevChars.Length;
 
