@@ -33,8 +33,10 @@ namespace obtaLor.Tests
         [InlineData("Devanagari to IAST", "नमस्ते दुनिया", "Namaste duniyā")]
         [InlineData("IAST to Devanagari", "Namaste duniyā", "नमस्ते दुनिया")]
         [InlineData("Devanagari to ITRANS", "नमस्ते दुनिया", "namaste duniyaa ")]
+        [InlineData("Devanagari to ITRANS", "लड़का पढ़ना ज़रूर क़लम", "la.Dakaa pa.Dhanaa zaruura qalama ")]
         [InlineData("ITRANS to Devanagari", "namaste duniyaa ", "नमस्ते दुनिया")]
         [InlineData("Devanagari to Romanagari", "नमस्ते दुनिया", "Namaste duniya ")]
+        [InlineData("Devanagari to Romanagari", "लड़का पढ़ना ज़रूर क़लम", "Ladaka padhana zaroor qalam ")]
         [InlineData("Romanagari to Devanagari", "Raam ka kaam", "राम का काम")]
         public void ConvertButtonRunsTheSelectedConverter(string converter, string input, string expected)
         {

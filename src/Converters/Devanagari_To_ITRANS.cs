@@ -91,7 +91,7 @@ namespace obtaLor.Converters
                 }
 
                 for (int i = 0; i < DevanagariChars.Length - 1; i += 2)
-                    TextString = TextString.Replace(DevanagariChars[i], DevanagariChars[i + 1] + "a");
+                    TextString = Regex.Replace(TextString, DevanagariChars[i] + "(?!\u093C)", DevanagariChars[i + 1] + "a");
 
                 for (int i = 0; i < OtherChars.Length - 1; i += 2)
                     TextString = TextString.Replace(OtherChars[i], OtherChars[i + 1]);

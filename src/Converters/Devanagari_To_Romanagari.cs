@@ -135,7 +135,7 @@ namespace obtaLor.Converters
                     // A consonant before punctuation or whitespace loses its inherent vowel, and
                     // every remaining consonant gets "a"; for example "कमल " becomes "kamal ".
                     TextString = Regex.Replace(TextString, ConsonantChars[i] + "([,\\.।:\\;\\-‐—\\s])", ConsonantChars[i + 1] + "$1");
-                    TextString = TextString.Replace(ConsonantChars[i], ConsonantChars[i + 1] + "a");
+                    TextString = Regex.Replace(TextString, ConsonantChars[i] + "(?!\u093C)", ConsonantChars[i + 1] + "a");
                 }
 
                 //handle the other signs and punctuation
